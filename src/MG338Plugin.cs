@@ -1,0 +1,34 @@
+using System.IO;
+using System.Reflection;
+using BepInEx;
+using HarmonyLib;
+using Logger = BepInEx.Logging.Logger;
+using UnityEngine;
+using OtherLoader;
+using static Sticky.MG338.MG338Plugin;
+
+namespace Sticky.MG338
+{
+    [BepInPlugin("Sticky.MG338", MyPluginInfo.PLUGIN_NAME, "1.0.3")]
+    public partial class MG338Plugin : BaseUnityPlugin
+    {
+        /// <summary>
+        /// BasePath is set in the static constructor, so the plugin's own folder is known before
+        /// Awake registers the asset bundle from it.
+        /// </summary>
+        static MG338Plugin() => BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+        void LoadAssets()
+        {
+            // Patches are applied before the bundle is registered.
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Sticky.MG338");
+
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Sticky.MG338", "", "", "mg338", "");
+        }
+    }
+}
