@@ -6,7 +6,6 @@ using HarmonyLib;
 using Logger = BepInEx.Logging.Logger;
 using UnityEngine;
 using OtherLoader;
-using static Sticky.MG338.MG338Plugin;
 
 namespace Sticky.MG338
 {
